@@ -1,0 +1,7 @@
+namespace IM
+{
+    class Random : System.Random
+    {
+        public Number value => (Number)NextDouble();
+    }
+}

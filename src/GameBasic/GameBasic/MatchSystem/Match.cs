@@ -1,0 +1,4 @@
+class Match
+{
+    public IM.Random m_random = new IM.Random();
+}

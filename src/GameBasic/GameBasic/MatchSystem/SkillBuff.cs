@@ -1,0 +1,6 @@
+class SkillBuff
+{
+    public enum BName { FinalAnswer, DefenseCrossSteal }
+
+    public BName name;
+}
