@@ -3,7 +3,7 @@ using IM;
 
 class DefenseCrossStealHelper
 {
-    static HedgingHelper shootHitFallDownHedging = new HedgingHelper("DefenseCrossSteal", "");
+    static HedgingHelper defenseCrossStealHedging = new HedgingHelper("DefenseCrossSteal", "");
 
     public static bool CheckSteal(Player cross, Player defense)
     {
@@ -26,7 +26,7 @@ class DefenseCrossStealHelper
         Number steal = (Number)(int)defense.m_finalAttrs["steal"];
 
         // 对冲率
-        Number hedgingRate = shootHitFallDownHedging.Calc(steal, control, null);
+        Number hedgingRate = defenseCrossStealHedging.Calc(steal, control, null);
 
         // 随机数
         Number randomRate = defense.match.m_random.value;
